@@ -76,7 +76,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // exactly, or native code reads the wrong pointers. The stack memory is released when
             // the method returns, so it must not be kept past the call.
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(unityObject);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityObject);
             // The instance argument is zero because the target is static; the returned pointer is
             // not used since the native method returns nothing.
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_0, System.IntPtr.Zero, __args, ref __exception);
@@ -96,7 +96,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(unityObject);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityObject);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -112,7 +112,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -132,7 +132,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -151,7 +151,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_2, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -168,7 +168,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -185,7 +185,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -204,7 +204,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -221,7 +221,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Color_TerrainLayer_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -240,11 +240,11 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __args = stackalloc void*[3];
             // The managed string is copied into a new native string, because native code cannot
             // read a managed string directly.
-            __args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+            __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
             // Object arguments go across as their existing native pointers, so native code sees
             // the same objects and not copies.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(first);
-            __args[2] = IL2CPP.Il2CppObjectBaseToPtr(second);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(first);
+            __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(second);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_Object_Object_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -265,8 +265,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __args = stackalloc void*[2];
             // Both strings are copied to native strings in parameter order; swapping them would
             // swap the native arguments.
-            __args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(other);
+            __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(other);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -283,7 +283,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainData);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainData);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_TerrainLayer_TerrainData_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -322,8 +322,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __args = stackalloc void*[2];
             // The slot order is fixed by the native parameter list; putting the texture first
             // would give native code a pointer of the wrong type.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(texture);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -339,8 +339,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(texture);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -356,8 +356,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(texture);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_2, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -373,7 +373,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainData);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainData);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector3_TerrainData_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -392,7 +392,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_2, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -409,7 +409,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(texture);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -428,7 +428,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+            __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -444,8 +444,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(other);
+            __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(other);
             var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_String_PDM_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);

@@ -33,4 +33,31 @@ public sealed class ObjectPrivateAbstractSealed79TeBoBoUnique : Il2CppObjectBase
 	public ObjectPrivateAbstractSealed79TeBoBoUnique(nint pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Finds the native class by its name, runs its static initialiser, then binds the handle of
+	/// its one method by token.
+	/// </summary>
+	static ObjectPrivateAbstractSealed79TeBoBoUnique()
+	{
+		Il2CppClassPointerStore<ObjectPrivateAbstractSealed79TeBoBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("AmazingAssets.TerrainToMesh.dll", "", "‏⁯⁪⁪‪‏‍‎‮‎‎⁫⁪‫⁭⁪‎‪​⁯‎⁪‌‬⁪⁫⁬‏‬⁫‏⁪⁮‭‌‮⁫‍⁫‭‮");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealed79TeBoBoUnique>.NativeClassPtr);
+		NativeMethodInfoPtr_Method_Public_Static_ObjectPrivateStObObUnique_TerrainData_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealed79TeBoBoUnique>.NativeClassPtr, 100663297);
+	}
+
+	/// <summary>
+	/// Passes the terrain data and both flags, in that order, to the native static factory and wraps
+	/// the object it returns; a zero pointer comes back as null.
+	/// </summary>
+	public unsafe static ObjectPrivateStObObUnique Method_Public_Static_ObjectPrivateStObObUnique_TerrainData_Boolean_Boolean_0(UnityEngine.TerrainData terrainData, bool first, bool second)
+	{
+		nint exc = default(nint);
+		nint* ptr = stackalloc nint[3];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(terrainData);
+		ptr[1] = (nint)(&first);
+		ptr[2] = (nint)(&second);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_ObjectPrivateStObObUnique_TerrainData_Boolean_Boolean_0, 0, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return intPtr == 0 ? null : Il2CppObjectPool.Get<ObjectPrivateStObObUnique>(intPtr);
+	}
 }

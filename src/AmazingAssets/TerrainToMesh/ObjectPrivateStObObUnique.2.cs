@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-namespace AmazingAssets.TerrainToMesh;
 
 public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 {

@@ -20,7 +20,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-namespace AmazingAssets.TerrainToMesh.Editor.ExportUnits;
 public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 {
     public partial class ObjectNPublicBoVeTeBoBoUnique : Il2CppSystem.Object
