@@ -47,7 +47,7 @@ public static class GameHost
             NativeRuntime.DefineField(BoVeTeBoBo, "field_Private_TerrainData_0");
             NativeRuntime.DefineField(BoVeTeBoBo, "field_Private_Boolean_0", sizeof(bool));
             NativeRuntime.DefineField(BoVeTeBoBo, "field_Private_Boolean_1", sizeof(bool));
-            Tokens(BoVeTeBoBo, 100663365, 100663433);
+            Tokens(BoVeTeBoBo, 100663365, 100663434);
 
             Callback = NativeRuntime.DefineNestedClass(BoVeTeBoBo, NameOf(typeof(ObjectPrivateStObObUnique.ObjectNPublicBoVeTeBoBoUnique.MulticastDelegateNPrivateSealedTeInUnique)), NativeRuntime.MulticastDelegateClass);
             NativeRuntime.DefineMethod(Callback, 100663435);

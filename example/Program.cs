@@ -21,7 +21,7 @@ internal static unsafe class Program
         });
         IntPtr heightmap = NativeRuntime.NewObject(GameHost.Texture2D);
         GameHost.Body(GameHost.TeBoBo, 100663361, (IntPtr self, void** args, ref IntPtr exception) => heightmap);
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663433, (IntPtr self, void** args, ref IntPtr exception) =>
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663434, (IntPtr self, void** args, ref IntPtr exception) =>
             NativeRuntime.Box(NativeRuntime.ReadString((IntPtr)args[0]).StartsWith(NativeRuntime.ReadString((IntPtr)args[1]))));
         GameHost.Body(GameHost.Factory, 100663297, (IntPtr self, void** args, ref IntPtr exception) =>
         {

@@ -259,7 +259,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         /// <summary>
         /// Resolves the nested native class under the outer class, runs its static initialiser, then
         /// binds the field handles by name and the method handles by token, one per handle in
-        /// declaration order.
+        /// declaration order. Token 100663378 is skipped: as in the outer class (100663307), the
+        /// static constructor sits between the class's own methods and the compiler-controlled ones
+        /// and has no handle.
         /// </summary>
         static ObjectNPublicBoVeTeBoBoUnique()
         {
@@ -285,62 +287,62 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             NativeMethodInfoPtr_Method_Public_Static_Il2CppReferenceArray_1_TerrainLayer_TerrainData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663375);
             NativeMethodInfoPtr_Method_Internal_Static_Boolean_Texture2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663376);
             NativeMethodInfoPtr_Method_Private_Static_Vector4_Vector2_Vector2_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663377);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663378);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_Texture2D_TerrainData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663379);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663380);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663381);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663382);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Shader_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663383);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_TerrainData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663384);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Material_Shader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663385);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Single_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663386);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Vector4_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663387);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_Int32_Int32_Int32_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663388);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Texture_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663389);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663390);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663391);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663392);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663393);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderPipelineAsset_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663394);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663395);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663396);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663397);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Color_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663398);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Texture_TextureWrapMode_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663399);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663400);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663401);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663402);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663403);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663404);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663405);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663406);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663407);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663408);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663409);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663410);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Color_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663411);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663412);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663413);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_TerrainLayer_TerrainData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663414);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663415);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663416);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663417);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663418);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector2_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663419);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector2_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663420);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Color_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663421);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663422);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663423);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663424);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663425);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663426);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663427);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663428);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector3_TerrainData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663429);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663430);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663431);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663432);
-            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663433);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663379);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_Texture2D_TerrainData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663380);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663381);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663382);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663383);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Shader_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663384);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_TerrainData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663385);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Material_Shader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663386);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Single_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663387);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Vector4_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663388);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_Int32_Int32_Int32_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663389);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Texture_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663390);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663391);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663392);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663393);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663394);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderPipelineAsset_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663395);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663396);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663397);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663398);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Color_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663399);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Texture_TextureWrapMode_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663400);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663401);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663402);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663403);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663404);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663405);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663406);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663407);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663408);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663409);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663410);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663411);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Color_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663412);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663413);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663414);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_TerrainLayer_TerrainData_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663415);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_TerrainLayer_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663416);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663417);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663418);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663419);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector2_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663420);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector2_PDM_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663421);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Color_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663422);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663423);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663424);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Single_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663425);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663426);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663427);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663428);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Vector4_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663429);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector3_TerrainData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663430);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663431);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663432);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663433);
+            NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_String_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPublicBoVeTeBoBoUnique>.NativeClassPtr, 100663434);
         }
 
         /// <summary>

@@ -58,17 +58,17 @@ public unsafe class WrapperTests
         Assert.False(ObjectPrivateStObObUnique.Method_CompilerControlled_Static_Boolean_Object_Object_PDM_0(second, first));
         GameHost.Body(GameHost.Outer, 100663337, Returns(() => NativeRuntime.Box(42)));
         Assert.Equal(42, ObjectPrivateStObObUnique.Method_CompilerControlled_Static_Int32_0());
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663393, Returns(() => NativeRuntime.Box(2.5f)));
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663394, Returns(() => NativeRuntime.Box(2.5f)));
         Assert.Equal(2.5f, BoVe.Method_CompilerControlled_Static_Single_TerrainLayer_0(first));
         GameHost.Body(GameHost.Outer, 100663308, Returns(() => NativeRuntime.Box(1)));
         Assert.Equal((ColorSpace)1, ObjectPrivateStObObUnique.Method_CompilerControlled_Static_ColorSpace_0());
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663391, Returns(() => NativeRuntime.Box(new Vector2(1, 2))));
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663392, Returns(() => NativeRuntime.Box(new Vector2(1, 2))));
         Assert.Equal(new Vector2(1, 2), BoVe.Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_0(first));
         GameHost.Body(GameHost.Outer, 100663336, Returns(() => NativeRuntime.Box(new Vector3(1, 2, 3))));
         Assert.Equal(new Vector3(1, 2, 3), ObjectPrivateStObObUnique.Method_CompilerControlled_Static_Vector3_TerrainData_0(null));
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663396, Returns(() => NativeRuntime.Box(new Vector4(1, 2, 3, 4))));
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663397, Returns(() => NativeRuntime.Box(new Vector4(1, 2, 3, 4))));
         Assert.Equal(new Vector4(1, 2, 3, 4), BoVe.Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_0(first));
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663411, Returns(() => NativeRuntime.Box(new Color(0.1f, 0.2f, 0.3f, 0.4f))));
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663412, Returns(() => NativeRuntime.Box(new Color(0.1f, 0.2f, 0.3f, 0.4f))));
         Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 0.4f), BoVe.Method_CompilerControlled_Static_Color_TerrainLayer_PDM_0(first));
     }
 
@@ -85,7 +85,7 @@ public unsafe class WrapperTests
         Assert.Null(TeBoBo.Method_CompilerControlled_Static_Texture_TerrainData_PDM_0(terrain));
 
         var layers = new Il2CppReferenceArray<TerrainLayer>(2L) { [1] = new TerrainLayer(New(GameHost.TerrainLayer)) };
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663414, Returns(() => layers.Pointer));
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663415, Returns(() => layers.Pointer));
         var array = BoVe.Method_CompilerControlled_Static_Il2CppReferenceArray_1_TerrainLayer_TerrainData_PDM_0(terrain);
         Assert.Equal(2, array.Length);
         Assert.Null(array[0]);
@@ -126,8 +126,8 @@ public unsafe class WrapperTests
             return IntPtr.Zero;
         };
         GameHost.Body(GameHost.Outer, 100663316, fails);
-        GameHost.Body(GameHost.BoVeTeBoBo, 100663402, fails);
         GameHost.Body(GameHost.BoVeTeBoBo, 100663403, fails);
+        GameHost.Body(GameHost.BoVeTeBoBo, 100663404, fails);
         GameHost.Body(GameHost.Closure, 100663444, fails);
         GameHost.Body(GameHost.ConfusedBy, 100663672, fails);
         Assert.Equal("native failure", Assert.Throws<Il2CppException>(() => ObjectPrivateStObObUnique.Method_CompilerControlled_Static_Boolean_PDM_0()).Message);
