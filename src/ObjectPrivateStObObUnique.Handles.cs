@@ -190,13 +190,13 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The instance pointer is IntPtr.Zero because the target is static, and the argument array
 		// is null because the method takes no parameters.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0, IntPtr.Zero, null, ref exc);
 		// Must come before the unbox: if the native call threw, this raises it as a managed
 		// exception instead of reading a result that was never produced.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Value-type results come back boxed; il2cpp_object_unbox returns a pointer to the boxed
 		// data, which is read directly as the enum.
-		return *(ColorSpace*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(ColorSpace*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -221,7 +221,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reached only when no exception was raised; the boxed bool is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -292,10 +292,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The null argument array matches the native method's empty parameter list; passing
 		// arguments here would not match its signature.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_0, IntPtr.Zero, null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The exception check on the previous line guarantees the boxed result is only unboxed
 		// after a call that completed normally.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }

@@ -84,7 +84,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // il2cpp_object_unbox yields the address of the boxed payload, which is read as a
             // ColorSpace; this relies on the managed enum having the same size as the native one.
-            return *(ColorSpace*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(ColorSpace*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // Checked before the box is dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the enum directly from the unboxed payload address.
-            return *(RenderTextureFormat*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(RenderTextureFormat*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // Checked before unboxing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the boxed payload as a managed bool.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 // reports for the field handle.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TerrainData_0);
                 // The field stores a raw native object pointer.
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // An unset field, whose pointer is zero, reads as null; otherwise the pool returns
                 // the wrapper for the stored pointer.
                 return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<TerrainData>(intPtr2);
@@ -214,7 +214,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 // Address is the object base plus the runtime-reported field offset.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_0);
                 // Reads the field in place as a managed bool.
-                bool result = *(bool*)(void*)intPtr;
+                bool result = *(bool*)intPtr;
                 return result;
             }
             // A direct store is enough here: a bool holds no object reference, so no write barrier
@@ -225,7 +225,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Offset of the first bool field within that object.
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_0);
-                *(bool*)(void*)(intPtr + fieldOffset) = value;
+                *(bool*)(intPtr + fieldOffset) = value;
             }
         }
 
@@ -239,7 +239,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             {
                 // Base pointer plus this field's own offset.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_1);
-                bool result = *(bool*)(void*)intPtr;
+                bool result = *(bool*)intPtr;
                 return result;
             }
             set
@@ -248,7 +248,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Offset of the second bool field, distinct from the first.
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_1);
-                *(bool*)(void*)(intPtr + fieldOffset) = value;
+                *(bool*)(intPtr + fieldOffset) = value;
             }
         }
     }

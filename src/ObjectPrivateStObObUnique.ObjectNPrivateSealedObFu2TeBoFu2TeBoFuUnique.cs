@@ -33,7 +33,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                     // address, because static fields cannot be read directly from managed code.
                     IL2CPP.il2cpp_field_static_get_value(
                         NativeFieldInfoPtr___9,
-                        (void*)(&pointer)
+                        &pointer
                     );
                     IntPtr intPtr = pointer;
                     ObjectNPublicBoVeTeBoBoUnique.ObjectNPrivateSealedObFu2TeBoFu2TeBoFuUnique obj;
@@ -55,11 +55,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 }
                 set
                 {
-                    // The cast to the base wrapper type lets the runtime read the native pointer
-                    // of the value, which is stored directly in the static field.
+                    // The native pointer of the value is stored directly in the static field.
                     IL2CPP.il2cpp_field_static_set_value(
                         NativeFieldInfoPtr___9,
-                        (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -75,7 +74,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                     IntPtr pointer = default(IntPtr);
                     IL2CPP.il2cpp_field_static_get_value(
                         NativeFieldInfoPtr___9__7_0,
-                        (void*)(&pointer)
+                        &pointer
                     );
                     IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
@@ -95,7 +94,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 {
                     IL2CPP.il2cpp_field_static_set_value(
                         NativeFieldInfoPtr___9__7_0,
-                        (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -110,7 +109,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                     IntPtr pointer = default(IntPtr);
                     IL2CPP.il2cpp_field_static_get_value(
                         NativeFieldInfoPtr___9__13_0,
-                        (void*)(&pointer)
+                        &pointer
                     );
                     IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
@@ -130,7 +129,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 {
                     IL2CPP.il2cpp_field_static_set_value(
                         NativeFieldInfoPtr___9__13_0,
-                        (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }
@@ -146,7 +145,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                     IntPtr pointer = default(IntPtr);
                     IL2CPP.il2cpp_field_static_get_value(
                         NativeFieldInfoPtr___9__14_0,
-                        (void*)(&pointer)
+                        &pointer
                     );
                     IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
@@ -166,7 +165,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 {
                     IL2CPP.il2cpp_field_static_set_value(
                         NativeFieldInfoPtr___9__14_0,
-                        (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
+                        (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
                     );
                 }
             }

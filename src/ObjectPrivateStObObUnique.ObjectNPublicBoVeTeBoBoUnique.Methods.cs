@@ -65,7 +65,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // Unboxing yields a pointer to the boxed payload, which is read as one bool. This runs
             // after the exception check, so no invalid pointer is ever dereferenced on the failure
             // path.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -85,7 +85,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -136,7 +136,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The bool result is unboxed in the same way as the other bool wrappers.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -194,7 +194,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed result is read as a 32-bit int. For example, a boxed 4 comes back as 4
             // with no further conversion.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -268,7 +268,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed payload is two floats. Dereferencing copies both into the returned struct,
             // so the caller holds its own value.
-            return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector2_TerrainLayer_PDM_1, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxes and copies the Vector2 payload exactly as the _0 variant does.
-            return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -301,7 +301,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Single_TerrainLayer_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed payload is read as a 32-bit float.
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -340,7 +340,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_1, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -356,7 +356,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector4_TerrainLayer_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The payload holds four floats, copied out as one Vector4 value.
-            return *(UnityEngine.Vector4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(UnityEngine.Vector4*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         
         /// <summary>
@@ -372,7 +372,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed enum payload is reinterpreted as ColorSpace. An integer outside the named
             // values would still come back as an unnamed enum value and would not raise an error.
-            return *(UnityEngine.ColorSpace*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(UnityEngine.ColorSpace*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
         
         /// <summary>
@@ -421,7 +421,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_0, IntPtr.Zero, (void**)voidPtrs, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed bool is unboxed and read in the same way as in the other bool wrappers.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 }

@@ -69,7 +69,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             /// </summary>
             public static MulticastDelegateNPrivateSealedTeInUnique operator +(MulticastDelegateNPrivateSealedTeInUnique c, MulticastDelegateNPrivateSealedTeInUnique d)
             {
-                return ((Il2CppSystem.Delegate)Il2CppSystem.Delegate.Combine(c, d)).Cast<MulticastDelegateNPrivateSealedTeInUnique>();
+                return Il2CppSystem.Delegate.Combine(c, d).Cast<MulticastDelegateNPrivateSealedTeInUnique>();
             }
 
             /// <summary>
@@ -79,9 +79,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             public static MulticastDelegateNPrivateSealedTeInUnique operator -(MulticastDelegateNPrivateSealedTeInUnique c, MulticastDelegateNPrivateSealedTeInUnique d)
             {
                 Il2CppSystem.Delegate val = Il2CppSystem.Delegate.Remove(c, d);
-                if ((object)val != null)
+                if (val != null)
                 {
-                    return ((Il2CppObjectBase)val).Cast<MulticastDelegateNPrivateSealedTeInUnique>();
+                    return val.Cast<MulticastDelegateNPrivateSealedTeInUnique>();
                 }
                 return null;
             }
@@ -140,7 +140,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr* parameters = null;
                 // The argument array is null because the native constructor takes no arguments,
                 // and its return value is not needed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)parameters, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)parameters, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -159,7 +159,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_0, Pointer, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native runtime returns the bool boxed, so the result is unboxed and read as
                 // one byte.
@@ -178,7 +178,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_1, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_1, Pointer, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -194,7 +194,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_2, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_TerrainLayer_PDM_2, Pointer, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

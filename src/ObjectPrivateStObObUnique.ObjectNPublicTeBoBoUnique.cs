@@ -84,8 +84,8 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			// The argument array lives on the stack and is released when this method returns, so
 			// it only has to outlive the invoke call.
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)first);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)second);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 			// Zero is passed as the instance pointer because the target method is static.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			// Checked before the result is touched, so a native failure surfaces as a managed
@@ -93,7 +93,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A bool comes back boxed; unboxing yields a pointer to the raw value, which is then
 			// read as a bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -124,7 +124,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)shader);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Material_Shader_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr val = intPtr;
@@ -193,12 +193,12 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)terrainData);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(terrainData);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_TerrainData_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed int is unboxed and its value read directly from the pointer returned by
 			// unboxing.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -210,10 +210,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)renderTexture);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_RenderTexture_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -242,7 +242,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)renderTexture);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
 			// The invoke result is not kept because the native method is void, but exceptions are
 			// still raised on the next line.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -261,7 +261,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			IntPtr* param_ = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_0, IntPtr.Zero, (void**)param_, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 }

@@ -57,7 +57,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // for this field; with an offset of 16, for example, the pointer is read 16 bytes past
             // the start of the object. Il2CppObjectBaseToPtrNotNull throws when this proxy has no
             // native object behind it.
-            var value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ObjectNPublicTeBoBoUnique_0));
+            var value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ObjectNPublicTeBoBoUnique_0));
             // A zero pointer means the native field holds null; otherwise the pool supplies a
             // managed wrapper for that pointer.
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObjectPrivateStObObUnique.ObjectNPublicTeBoBoUnique>(value);
@@ -84,7 +84,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     {
         get
         {
-            var value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ObjectNPublicBoVeTeBoBoUnique_0));
+            var value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ObjectNPublicBoVeTeBoBoUnique_0));
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObjectPrivateStObObUnique.ObjectNPublicBoVeTeBoBoUnique>(value);
         }
         set
@@ -111,11 +111,11 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var ex = default(IntPtr);
         // One slot for each parameter; the array is on the stack and is freed when the method
         // returns, so the native call must not keep these slots.
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The instance pointer is zero because the target is static, and the returned pointer is
         // ignored since the native method returns nothing.
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         // Has to run straight after the invoke and before any result is used, so that a native
         // failure surfaces as a managed exception instead of a garbage value.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -131,9 +131,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static void Method_CompilerControlled_Static_Void_Object_PDM_1(UnityEngine.Object obj)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_1, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_1, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return;
     }
@@ -150,7 +150,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         // A method with no parameters needs no argument array, so a null pointer is passed in its
         // place.
         var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // A nonzero pointer goes through the object pool, which may return a wrapper already held
         // for the same native object.
@@ -166,9 +166,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public static void Method_CompilerControlled_Static_Void_RenderTexture_0(UnityEngine.RenderTexture renderTexture)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return;
     }
@@ -181,9 +181,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static int Method_CompilerControlled_Static_Int32_Texture_PDM_0(UnityEngine.Texture texture)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_Texture_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_Texture_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The runtime hands value-type results back boxed, so the box is unboxed to reach the raw
         // int and the int is copied out of it.
@@ -199,9 +199,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static int Method_CompilerControlled_Static_Int32_Texture_0(UnityEngine.Texture texture)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_Texture_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_Texture_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(int*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -215,7 +215,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     {
         var ex = default(IntPtr);
         var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_1, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_1, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The unboxed value is read as a single-byte bool, which matches how the native runtime
         // stores booleans.
@@ -233,11 +233,11 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var ex = default(IntPtr);
         // Three slots in the same order as the native parameters; reordering them would hand the
         // wrong argument to each parameter.
-        var __argPtrs = stackalloc void*[(int) 3];
-        __argPtrs[(int) 0] = (void*) IL2CPP.ManagedStringToIl2Cpp(text);
-        __argPtrs[(int) 1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(first);
-        __argPtrs[(int) 2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(second);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_Object_Object_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[3];
+        __argPtrs[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(text);
+        __argPtrs[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(first);
+        __argPtrs[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(second);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_Object_Object_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(__returnValue);
     }
@@ -251,9 +251,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static UnityEngine.TextureFormat Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0(UnityEngine.Texture2D texture)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_TextureFormat_Texture2D_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityEngine.TextureFormat*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -267,9 +267,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static UnityEngine.FilterMode Method_CompilerControlled_Static_FilterMode_Texture_PDM_0(UnityEngine.Texture texture)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_FilterMode_Texture_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(texture);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_FilterMode_Texture_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityEngine.FilterMode*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -282,9 +282,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static string Method_CompilerControlled_Static_String_Object_0(UnityEngine.Object obj)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Object_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_Object_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(__returnValue);
     }
@@ -298,10 +298,10 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static string Method_CompilerControlled_Static_String_String_String_PDM_0(string first, string second)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 2];
-        __argPtrs[(int) 0] = (void*) IL2CPP.ManagedStringToIl2Cpp(first);
-        __argPtrs[(int) 1] = (void*) IL2CPP.ManagedStringToIl2Cpp(second);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[2];
+        __argPtrs[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(first);
+        __argPtrs[1] = (void*) IL2CPP.ManagedStringToIl2Cpp(second);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_String_String_String_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(__returnValue);
     }
@@ -315,10 +315,10 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static void Method_CompilerControlled_Static_Void_Object_String_PDM_0(UnityEngine.Object obj, string text)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 2];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
-        __argPtrs[(int) 1] = (void*) IL2CPP.ManagedStringToIl2Cpp(text);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[2];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
+        __argPtrs[1] = (void*) IL2CPP.ManagedStringToIl2Cpp(text);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return;
     }
@@ -332,9 +332,9 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static UnityEngine.Vector3 Method_CompilerControlled_Static_Vector3_TerrainData_0(UnityEngine.TerrainData terrainData)
     {
         var ex = default(IntPtr);
-        var __argPtrs = stackalloc void*[(int) 1];
-        __argPtrs[(int) 0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(terrainData);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector3_TerrainData_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __argPtrs = stackalloc void*[1];
+        __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(terrainData);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Vector3_TerrainData_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityEngine.Vector3*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -348,7 +348,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     {
         var ex = default(IntPtr);
         var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_0, IntPtr.Zero, (void**) __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(int*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
