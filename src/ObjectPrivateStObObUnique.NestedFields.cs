@@ -214,8 +214,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 // Address is the object base plus the runtime-reported field offset.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_0);
                 // Reads the field in place as a managed bool.
-                bool result = *(bool*)intPtr;
-                return result;
+                return *(bool*)intPtr;
             }
             // A direct store is enough here: a bool holds no object reference, so no write barrier
             // is involved.
@@ -239,8 +238,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             {
                 // Base pointer plus this field's own offset.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Boolean_1);
-                bool result = *(bool*)intPtr;
-                return result;
+                return *(bool*)intPtr;
             }
             set
             {

@@ -35,11 +35,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                         NativeFieldInfoPtr___9,
                         &pointer
                     );
-                    IntPtr intPtr = pointer;
                     ObjectNPublicBoVeTeBoBoUnique.ObjectNPrivateSealedObFu2TeBoFu2TeBoFuUnique obj;
                     // A zero pointer means the native field is unset, and it is returned as null
                     // instead of a wrapper around nothing.
-                    if (intPtr == IntPtr.Zero)
+                    if (pointer == IntPtr.Zero)
                     {
                         obj = null;
                     }
@@ -48,7 +47,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                         // Wraps the native pointer as the managed type, so callers get a usable
                         // object instead of a raw address.
                         obj = Il2CppObjectPool.Get<ObjectNPublicBoVeTeBoBoUnique.ObjectNPrivateSealedObFu2TeBoFu2TeBoFuUnique>(
-                            intPtr
+                            pointer
                         );
                     }
                     return obj;
@@ -76,16 +75,15 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                         NativeFieldInfoPtr___9__7_0,
                         &pointer
                     );
-                    IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
-                    if (intPtr == IntPtr.Zero)
+                    if (pointer == IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
                         obj = Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.TerrainLayer, bool>>(
-                            intPtr
+                            pointer
                         );
                     }
                     return obj;
@@ -111,16 +109,15 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                         NativeFieldInfoPtr___9__13_0,
                         &pointer
                     );
-                    IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
-                    if (intPtr == IntPtr.Zero)
+                    if (pointer == IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
                         obj = Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.TerrainLayer, bool>>(
-                            intPtr
+                            pointer
                         );
                     }
                     return obj;
@@ -147,16 +144,15 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                         NativeFieldInfoPtr___9__14_0,
                         &pointer
                     );
-                    IntPtr intPtr = pointer;
                     Il2CppSystem.Func<UnityEngine.TerrainLayer, bool> obj;
-                    if (intPtr == IntPtr.Zero)
+                    if (pointer == IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
                         obj = Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.TerrainLayer, bool>>(
-                            intPtr
+                            pointer
                         );
                     }
                     return obj;
@@ -194,11 +190,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 // Turns a native exception into a managed one before the result is used, so a
                 // failed call never returns a wrapped pointer.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 global::UnityEngine.Texture2D texture2D;
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    texture2D = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Texture2D>(intPtr3);
+                    texture2D = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Texture2D>(intPtr2);
                 }
                 else
                 {

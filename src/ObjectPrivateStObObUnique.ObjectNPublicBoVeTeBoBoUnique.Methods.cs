@@ -41,11 +41,10 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // returned pointer carries no result, and this call raises the native exception as a
             // managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr4 = intPtr3;
             // A zero pointer maps to null; otherwise the pool wraps the native array as an
             // Il2CppReferenceArray of TerrainLayer. Callers must therefore check for null before
             // indexing.
-            return intPtr4 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.TerrainLayer>>(intPtr4);
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.TerrainLayer>>(intPtr3);
         }
         
         /// <summary>
@@ -101,10 +100,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(terrainData);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Il2CppReferenceArray_1_Texture2D_TerrainData_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr4 = intPtr3;
             // Same null-or-wrap rule as the TerrainLayer array wrapper, here typed as an
             // Il2CppReferenceArray of Texture2D.
-            return intPtr4 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Texture2D>>(intPtr4);
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Texture2D>>(intPtr3);
         }
         
         /// <summary>
@@ -174,10 +172,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(shaderName);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Shader_String_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr4 = intPtr3;
             // A zero return becomes null instead of a wrapper around a zero pointer. Callers must
             // therefore handle the null case.
-            return intPtr4 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Shader>(intPtr4);
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Shader>(intPtr3);
         }
         
         /// <summary>
@@ -210,10 +207,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(shader);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Material_Shader_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr4 = intPtr3;
             // The Material wrapper is obtained through Il2CppObjectPool, the same way as every
             // other object result here.
-            return intPtr4 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Material>(intPtr4);
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Material>(intPtr3);
         }
         
         /// <summary>
@@ -249,8 +245,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(layer);
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Texture2D_TerrainLayer_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr4 = intPtr3;
-            return intPtr4 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(intPtr4);
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(intPtr3);
         }
         
         /// <summary>
@@ -315,13 +310,11 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr = default(IntPtr);
             // There are no parameters, so a null argument array is passed instead of a stack
             // buffer.
-            var voidPtrs = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderPipelineAsset_PDM_0, IntPtr.Zero, (void**)voidPtrs, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderPipelineAsset_PDM_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             // A zero pointer becomes null, and callers must treat that case separately from a real
             // asset.
-            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Rendering.RenderPipelineAsset>(intPtr3);
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Rendering.RenderPipelineAsset>(intPtr2);
         }
         
         /// <summary>
@@ -367,8 +360,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         public static unsafe UnityEngine.ColorSpace Method_CompilerControlled_Static_ColorSpace_0()
         {
             var intPtr = default(IntPtr);
-            var voidPtrs = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0, IntPtr.Zero, (void**)voidPtrs, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_ColorSpace_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed enum payload is reinterpreted as ColorSpace. An integer outside the named
             // values would still come back as an unnamed enum value and would not raise an error.
@@ -417,8 +409,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         {
             var intPtr = default(IntPtr);
             // There are no arguments, so the argument array pointer is null.
-            var voidPtrs = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_0, IntPtr.Zero, (void**)voidPtrs, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed bool is unboxed and read in the same way as in the other bool wrappers.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -137,10 +137,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectNPrivateSealedObFu2TeBoFu2TeBoFuUnique>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr* parameters = null;
                 // The argument array is null because the native constructor takes no arguments,
                 // and its return value is not needed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)parameters, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

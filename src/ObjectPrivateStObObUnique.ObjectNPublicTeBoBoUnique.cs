@@ -160,10 +160,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(shaderName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Shader_String_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = intPtr;
 			// A zero pointer means the native call returned no shader and becomes null here;
 			// otherwise the object pool gives back a managed object for that native pointer.
-			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<Shader>(val);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Shader>(intPtr);
 		}
 
 		/// <summary>
@@ -178,10 +177,9 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Material_Shader_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = intPtr;
 			// Null handling matches the shader lookup: a zero result becomes null rather than a
 			// managed object around an empty pointer.
-			return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(val);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(intPtr);
 		}
 
 		/// <summary>

@@ -115,11 +115,10 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The instance pointer is zero because the target is static, and the returned pointer is
         // ignored since the native method returns nothing.
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         // Has to run straight after the invoke and before any result is used, so that a native
         // failure surfaces as a managed exception instead of a garbage value.
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return;
     }
 
     /// <summary>
@@ -133,9 +132,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var ex = default(IntPtr);
         var __argPtrs = stackalloc void*[1];
         __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_1, IntPtr.Zero, __argPtrs, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_PDM_1, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return;
     }
 
     /// <summary>
@@ -149,8 +147,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var ex = default(IntPtr);
         // A method with no parameters needs no argument array, so a null pointer is passed in its
         // place.
-        var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_RenderTexture_PDM_0, IntPtr.Zero, null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // A nonzero pointer goes through the object pool, which may return a wrapper already held
         // for the same native object.
@@ -168,9 +165,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var ex = default(IntPtr);
         var __argPtrs = stackalloc void*[1];
         __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, __argPtrs, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return;
     }
 
     /// <summary>
@@ -214,8 +210,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static bool Method_CompilerControlled_Static_Boolean_PDM_1()
     {
         var ex = default(IntPtr);
-        var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_1, IntPtr.Zero, __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_PDM_1, IntPtr.Zero, null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The unboxed value is read as a single-byte bool, which matches how the native runtime
         // stores booleans.
@@ -318,9 +313,8 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
         var __argPtrs = stackalloc void*[2];
         __argPtrs[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
         __argPtrs[1] = (void*) IL2CPP.ManagedStringToIl2Cpp(text);
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, __argPtrs, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return;
     }
 
     /// <summary>
@@ -347,8 +341,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
     public unsafe static int Method_CompilerControlled_Static_Int32_0()
     {
         var ex = default(IntPtr);
-        var __argPtrs = (void**)null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_0, IntPtr.Zero, __argPtrs, ref ex);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Int32_0, IntPtr.Zero, null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(int*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
