@@ -215,7 +215,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
 		// The index works out to 1 on every platform: on 64-bit it is 8 / 8, on 32-bit it is 4 /
 		// 4. The second argument therefore always lands in the slot right after the first.
-		ptr[(nint)(nuint)sizeof(nint) / (nint)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(second);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 		// The native method receives the raw object pointers, so the managed wrappers must keep
 		// their objects alive for the duration of the call, which holding them as parameters does.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Boolean_Object_Object_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -238,7 +238,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		// wrong order.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-		ptr[(nint)(nuint)sizeof(nint) / (nint)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(destination);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
 		// The return value of il2cpp_runtime_invoke is ignored because the native method is void;
 		// failure is reported only through exc.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Texture_RenderTexture_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -258,7 +258,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
 		// parameters.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(texture);
-		ptr[(nint)(nuint)sizeof(nint) / (nint)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(colors);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(colors);
 		// No result is read; any native exception is raised on the next line.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Texture2D_Il2CppStructArray_1_Color_PDM_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

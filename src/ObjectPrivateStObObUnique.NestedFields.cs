@@ -106,7 +106,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer maps to null; any other pointer is resolved by Il2CppObjectPool,
             // which supplies the RenderTexture wrapper for that native object.
-            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<RenderTexture>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RenderTexture>(intPtr2);
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // Throws before the result pointer is resolved into a wrapper.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer becomes null; otherwise the pool supplies the Texture wrapper.
-            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Texture>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Texture>(intPtr2);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // An unset field, whose pointer is zero, reads as null; otherwise the pool returns
                 // the wrapper for the stored pointer.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<TerrainData>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TerrainData>(intPtr2);
             }
             set
             {

@@ -277,7 +277,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 TerrainData result;
                 // A zero pointer means no terrain data is set, so null is returned without looking
                 // anything up in the pool.
-                if ((intPtr = *(IntPtr*)destination) == (IntPtr)0)
+                if ((intPtr = *(IntPtr*)destination) == IntPtr.Zero)
                 {
                     result = null;
                 }
