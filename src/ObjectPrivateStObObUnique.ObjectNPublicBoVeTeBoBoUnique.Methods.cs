@@ -227,7 +227,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // native parameter order, not the kind of value.
             intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(text);
             intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(texture);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Texture_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Material_String_Texture_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             // The invoke result is unused because the native method has no return value. The
             // exception check is still required so that failures surface.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -380,7 +380,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // The name string takes slot 1, after the object pointer, following the parameter
             // order.
             intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_String_PDM_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -394,7 +394,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var intPtr = default(IntPtr);
             var intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(renderTexture);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_RenderTexture_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             // This check is the only way a native failure reaches the caller, because there is no
             // return value to inspect.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

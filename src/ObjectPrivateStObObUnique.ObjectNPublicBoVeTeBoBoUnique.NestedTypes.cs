@@ -139,7 +139,7 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 // The argument array is null because the native constructor takes no arguments,
                 // and its return value is not needed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -79,7 +79,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityObject);
             // The instance argument is zero because the target is static; the returned pointer is
             // not used since the native method returns nothing.
-            var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_0, System.IntPtr.Zero, __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_0, System.IntPtr.Zero, __args, ref __exception);
             // The exception is checked before any result is used, because a result is not
             // meaningful once the callee has thrown.
             if (__exception != System.IntPtr.Zero)
@@ -97,7 +97,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __exception = default(System.IntPtr);
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unityObject);
-            var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_1, System.IntPtr.Zero, __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_Object_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
         }
@@ -324,7 +324,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             // would give native code a pointer of the wrong type.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
-            var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_0, System.IntPtr.Zero, __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_0, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
         }
@@ -341,7 +341,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
-            var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_1, System.IntPtr.Zero, __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_1, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
         }
@@ -358,7 +358,7 @@ public unsafe partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             var __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrainLayer);
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(texture);
-            var __result = IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_2, System.IntPtr.Zero, __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(ObjectNPublicBoVeTeBoBoUnique.NativeMethodInfoPtr_Method_CompilerControlled_Static_Void_TerrainLayer_Texture2D_2, System.IntPtr.Zero, __args, ref __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(__exception);
         }
