@@ -272,12 +272,12 @@ public partial class ObjectPrivateStObObUnique : Il2CppSystem.Object
             {
                 // The field address is the object's base pointer plus the field offset the runtime
                 // reports; the stored value there is itself a native object pointer.
-                IntPtr destination = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TerrainData_0);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TerrainData_0);
                 IntPtr intPtr;
                 TerrainData result;
                 // A zero pointer means no terrain data is set, so null is returned without looking
                 // anything up in the pool.
-                if ((intPtr = *(IntPtr*)destination) == IntPtr.Zero)
+                if ((intPtr = *(IntPtr*)fieldAddress) == IntPtr.Zero)
                 {
                     result = null;
                 }
